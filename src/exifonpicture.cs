@@ -1531,8 +1531,8 @@ namespace miniPictureManager
                 // Example: "C:\p\a.jpg" gives mpath "C:\p\" and name2 "a." (the dot is kept), and
                 // the save goes to "C:\p\done - a.JPG". The extension comes from the combo box
                 // text, and imgfmt must match it.
-                string mpath = name.Substring(0, name.LastIndexOf("\\") + 1);
-                string name2 = name.Substring(name.LastIndexOf("\\") + 1, name.LastIndexOf(".") + 1 - mpath.Length);
+                string mpath = name.Substring(0, name.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
+                string name2 = name.Substring(name.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1, name.LastIndexOf(".") + 1 - mpath.Length);
                 image.Save(mpath + prefix_text.Text + name2 + comboBox1.Text, imgfmt);
             }
             else

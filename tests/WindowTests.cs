@@ -306,5 +306,45 @@ namespace miniPictureManager.Tests
             Assert.Equal("", Text("resize32_val1"));
             Assert.Equal("", Text("resize32_val2"));
         }
+
+        [Fact]
+        public void Save_selected_writes_the_prefixed_copy_with_the_info_on_it()
+        {
+            string p = Picture("a.jpg", 600, 400);
+            Sort(p);
+            List("filelist_h").SelectedIndex = 0;
+
+            Click(Get<Button>("saveone"));
+
+            string saved = Path.Combine(dir, "done - a.JPG");
+            Assert.True(File.Exists(saved));
+            using (Bitmap source = new Bitmap(p), copy = new Bitmap(saved))
+            {
+                Assert.Equal(source.Size, copy.Size);
+                Assert.Contains(Enumerable.Range(0, 60), y => Enumerable.Range(0, 200).Any(x => copy.GetPixel(x, 80 + y).R - source.GetPixel(x, 80 + y).R > 100));
+            }
+        }
+
+        [Fact]
+        public void Save_all_writes_every_listed_picture_in_the_chosen_format()
+        {
+            string a = Picture("a.jpg", 600, 400), b = Picture("b.jpg", 640, 480);
+            Sort(a, b, Picture("c.jpg", 400, 600));
+            List("filelist_h").SelectedIndex = 1;
+            Click(Get<Button>("cw_rotate"));
+            Get<ComboBox>("comboBox1").SelectedIndex = 2;
+            Get<TextBox>("prefix_text").Text = "";
+
+            Click(Get<Button>("saveall"));
+
+            foreach (string name in new[] { "a", "b", "c" })
+            {
+                using (Image saved = Image.FromFile(Path.Combine(dir, name + ".PNG")))
+                {
+                    Assert.Equal(ImageFormat.Png, saved.RawFormat);
+                    Assert.Equal(name == "a" ? new Size(600, 400) : name == "b" ? new Size(480, 640) : new Size(400, 600), saved.Size);
+                }
+            }
+        }
     }
 }

@@ -262,7 +262,8 @@ namespace miniPictureManager.Tests
             exifonpicture window = new exifonpicture();
             bool closedAtOnce = true;
             Timer close = new Timer { Interval = 600 }, watchdog = new Timer { Interval = 15000 };
-            close.Tick += (s, e) => { close.Stop(); window.Close(); closedAtOnce = window.IsDisposed || !window.Visible; };
+            // Closed once the fade-in is over: under Mono both fades tick at one rate and cancel out.
+            close.Tick += (s, e) => { if (window.Opacity < 0.99) return; close.Stop(); window.Close(); closedAtOnce = window.IsDisposed || !window.Visible; };
             watchdog.Tick += (s, e) => { watchdog.Stop(); Application.ExitThread(); };
             close.Start();
             watchdog.Start();

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace miniPictureManager
@@ -297,6 +298,7 @@ namespace miniPictureManager
         {
             // Steps of 0.03 take about 33 ticks to fade from 1 to 0.01.
             leave.Interval = 1;
+            showtheform.Stop(); // a fade-in still running would cancel the fade-out
             leave.Enabled = true;
             leave.Start();
             leave.Tick += new EventHandler(leave_Tick);
@@ -353,8 +355,12 @@ namespace miniPictureManager
                 }
             }
             else {  // clears while saving
-                // This removes the glass bars as well. The block below adds them again when
-                // rescaling is on.
+                // The label copies are disposed. This removes the glass bars as well; the block
+                // below adds them again when rescaling is on.
+                for (int i = picturepanel.Controls.Count - 1; i >= 0; i--)
+                {
+                    if (picturepanel.Controls[i] is Label) picturepanel.Controls[i].Dispose();
+                }
                 picturepanel.Controls.Clear();
                 setlabelsvisibility();
             }
@@ -396,19 +402,18 @@ namespace miniPictureManager
             bool forecolor = true;
             sorting = false;
 
-            filelist_h.Items.Clear();
-            filelist_v.Items.Clear();
-            filelist_ratio32.Items.Clear();
-            filelist_ratio43.Items.Clear();
-            filelist_ratio169.Items.Clear();
-            filelist_rename.Items.Clear();
-
             OpenFileDialog openfileDialog1 = new OpenFileDialog();
             openfileDialog1.Multiselect = true;
             openfileDialog1.Filter = "jpg files (*.jpg)| *.jpg; *.JPG | tiff files (*.tiff)| *.tiff; *.TIFF";
 
             if (openfileDialog1.ShowDialog() == DialogResult.OK)
             {
+                filelist_h.Items.Clear();
+                filelist_v.Items.Clear();
+                filelist_ratio32.Items.Clear();
+                filelist_ratio43.Items.Clear();
+                filelist_ratio169.Items.Clear();
+                filelist_rename.Items.Clear();
                 // This loop runs without pausing, so it sets about 0.8 at once rather than
                 // animating. showup later fades back in.
                 while (Opacity > 0.8)
@@ -447,16 +452,15 @@ namespace miniPictureManager
             bool forecolor = true;
             sorting = false;
 
-            filelist_h.Items.Clear();
-            filelist_v.Items.Clear();
-            filelist_ratio32.Items.Clear();
-            filelist_ratio43.Items.Clear();
-            filelist_ratio169.Items.Clear();
-            filelist_rename.Items.Clear();
-
             FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
+                filelist_h.Items.Clear();
+                filelist_v.Items.Clear();
+                filelist_ratio32.Items.Clear();
+                filelist_ratio43.Items.Clear();
+                filelist_ratio169.Items.Clear();
+                filelist_rename.Items.Clear();
                 while (Opacity > 0.8)
                 {
                     Opacity = Opacity - 0.03;
@@ -527,8 +531,8 @@ namespace miniPictureManager
             {
                 // Integer division tolerates a few odd pixels. 3000x2000 gives 1000 == 1000 and
                 // matches. 4000x3000 gives 1333 vs 1500 here, so it falls through to the 4:3 test,
-                // where 1000 == 1000. A picture that fits no ratio still counts as horizontal but
-                // lands in no ratio list and in no h/v list, so it cannot be previewed or saved.
+                // where 1000 == 1000. A picture that fits no ratio lands in no ratio list, and in
+                // the h/v list under the nearest ratio, so it can still be previewed and saved.
                 if ((image.Width / 3) == (image.Height / 2))    // 3:2 (15 x  10cm print)
                 {
                     filelist_ratio32.Items.Add(String.Format("(h{0}):{1}", o, name));
@@ -552,6 +556,10 @@ namespace miniPictureManager
                     ratio169.Text = String.Format("Ratio 16:9 (WideScreen): {0}", ratio169_count);
                     ratio169.Refresh();
                     filelist_h.Items.Add(String.Format("169:{0}:{1}", o, name));
+                }
+                else
+                {
+                    filelist_h.Items.Add(String.Format("{0}:{1}:{2}", nearestratio(image.Width, image.Height), o, name));
                 }
                 h_count++;
                 h_info.Text = String.Format("Horizontal images: {0}", h_count);
@@ -587,6 +595,10 @@ namespace miniPictureManager
                         ratio169.Refresh();
                         filelist_v.Items.Add(String.Format("169:{0}:{1}", o, name));
                     }
+                    else
+                    {
+                        filelist_v.Items.Add(String.Format("{0}:{1}:{2}", nearestratio(image.Height, image.Width), o, name));
+                    }
                 }
                 else {
                     if ((image.Width / 3) == (image.Height / 2)) // 3:2 (15 x 10cm print)
@@ -613,6 +625,10 @@ namespace miniPictureManager
                         ratio169.Refresh();
                         filelist_v.Items.Add(String.Format("169:{0}:{1}", o, name));
                     }
+                    else
+                    {
+                        filelist_v.Items.Add(String.Format("{0}:{1}:{2}", nearestratio(image.Width, image.Height), o, name));
+                    }
                 }
                 
 
@@ -621,6 +637,15 @@ namespace miniPictureManager
                 v_info.Refresh();
             }
             image.Dispose();
+        }
+
+        // the listed ratio nearest to a picture's long and short side, padded as in the h/v lists
+        private string nearestratio(int longside, int shortside)
+        {
+            // The bounds lie halfway: 17/12 between 4:3 and 3:2, 59/36 between 3:2 and 16:9.
+            if (longside * 12 < shortside * 17) return "43 ";
+            if (longside * 36 < shortside * 59) return "32 ";
+            return "169";
         }
 
         // change the labels font
@@ -676,6 +701,7 @@ namespace miniPictureManager
             ListBox mylist = (ListBox)(sender);
             if ((!(sorting)) && (mylist.SelectedIndex != -1))
             {
+                System.Drawing.Image shown = picturepanel.BackgroundImage;
                 if (tab_rotate.Checked) {
                     // Works on the filelist_h/filelist_v layout: ratio in chars 0-2, orientation
                     // digit at char 4, path from char 6.
@@ -734,6 +760,15 @@ namespace miniPictureManager
                     vertical = ((string)mylist.SelectedItem).Substring(1, 1) == "v";
                     this.Refresh();
                     picturepanel.BackgroundImage = readmetadata(System.Drawing.Image.FromFile(((string)mylist.SelectedItem).Substring(5)));
+                }
+                if (shown != picturepanel.BackgroundImage)
+                {
+                    // A copy of the new picture is shown, so its file is not held open, and the
+                    // picture shown so far is released.
+                    System.Drawing.Image loaded = picturepanel.BackgroundImage;
+                    picturepanel.BackgroundImage = new Bitmap(loaded);
+                    loaded.Dispose();
+                    if (shown != null) shown.Dispose();
                 }
 
                 // The panel must be resized before labels are placed, because the positions stored
@@ -1004,6 +1039,15 @@ namespace miniPictureManager
                 prop++;
             }
 
+            // A tag that this picture lacks leaves its label empty, not with the last picture's value.
+            foreach (Control c in this.Controls)
+            {
+                if (c.Name.Contains("_l") && (c != text_l))
+                {
+                    c.Text = "";
+                }
+            }
+
             if (ids.Contains(271.ToString())) // manufacturer
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(271);
@@ -1120,14 +1164,12 @@ namespace miniPictureManager
                 }
             }
 
-            if (ids.Contains(274.ToString())) // orientation
+            if (ids.Contains(274.ToString()) || (setorientation != "0")) // orientation
             {
-                System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(274);
-                string rep = Convert.ToString(BitConverter.ToInt16(propItem.Value, 0)).Trim();
-                // The digit chosen in the list wins over the tag in the file, so rotations made
-                // with the rotate buttons show up here and in the saved copy.
-                if (rep != setorientation)
-                    rep = setorientation;
+                // The digit chosen in the list wins over the tag in the file, and stands in for a
+                // missing tag, so rotations made with the rotate buttons show up here and in the
+                // saved copy.
+                string rep = setorientation;
 
                 switch (rep)
                 {
@@ -1150,14 +1192,15 @@ namespace miniPictureManager
                         orientation_l.Text = "270 degree CW, fliped horizontaly";
                         image.RotateFlip(RotateFlipType.Rotate90FlipX);
                         break;
-                    // Cases 6 and 8 turn the stored landscape pixels into portrait. 8 is what the
-                    // counter-clockwise button writes and 6 what the clockwise one writes.
+                    // Cases 6 and 8 turn the stored pixels a quarter, landscape into portrait or
+                    // back. 8 is what the counter-clockwise button writes and 6 what the clockwise
+                    // one writes.
                     case "8":
-                        orientation_l.Text = "90 degree CW";
+                        orientation_l.Text = "270 degree CW";
                         image.RotateFlip(RotateFlipType.Rotate270FlipNone);
                         break;
                     case "6":
-                        orientation_l.Text = "270 degree CW";
+                        orientation_l.Text = "90 degree CW";
                         image.RotateFlip(RotateFlipType.Rotate90FlipNone);
                         break;
                     case "7":
@@ -1204,12 +1247,12 @@ namespace miniPictureManager
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(33437);
                 n = BitConverter.ToInt32(propItem.Value, 0);
                 d = BitConverter.ToInt32(propItem.Value, 4);
-                // The whole part and the remainder are joined with a dot, e.g. 28/10 gives a = 2,
-                // r = 8, "F 2.8".
+                // The whole part and the first decimal of the remainder are joined with a dot, e.g.
+                // 28/10 gives a = 2, r = 8, "F 2.8", and 7/2 gives a = 3, r = 1, "F 3.5".
                 a = n / d;
                 r = n % d;
 
-                aperture_l.Text = String.Format("F {0}.{1}", a, r);
+                aperture_l.Text = String.Format("F {0}.{1}", a, r * 10 / d);
             }
 
             if (ids.Contains(37386.ToString())) // focal lenght
@@ -1352,9 +1395,9 @@ namespace miniPictureManager
                 {
                     if (vertical)
                     {
-                        // Moving a picture back to horizontal always writes orientation 1,
-                        // whichever direction was pressed.
-                        filelist_h.Items.Add(filelist_v.SelectedItem.ToString().Remove(4, 1).Insert(4, "1"));
+                        // A turned picture (5 to 8) goes back to orientation 1, whichever direction
+                        // was pressed, and one not turned yet (0 to 4) takes the angle, both ways.
+                        filelist_h.Items.Add(filelist_v.SelectedItem.ToString().Remove(4, 1).Insert(4, Convert.ToInt16(setorientation) < 5 ? angle : "1"));
                         filelist_v.Items.RemoveAt(filelist_v.SelectedIndex);
                         filelist_v.SelectedIndex = -1;
                         sorting = false;
@@ -1362,7 +1405,7 @@ namespace miniPictureManager
                     }
                     else
                     {
-                        filelist_v.Items.Add(filelist_h.SelectedItem.ToString().Remove(4, 1).Insert(4, angle));
+                        filelist_v.Items.Add(filelist_h.SelectedItem.ToString().Remove(4, 1).Insert(4, Convert.ToInt16(setorientation) < 5 ? angle : "1"));
                         filelist_h.Items.RemoveAt(filelist_h.SelectedIndex);
                         filelist_h.SelectedIndex = -1;
                         sorting = false;
@@ -1413,6 +1456,15 @@ namespace miniPictureManager
             // The name is a filelist_h/filelist_v entry, so the path starts at char 6.
             name = name.Substring(6);
             System.Drawing.Image image = readmetadata(System.Drawing.Image.FromFile(name));
+            // An indexed picture, such as a grayscale JPEG, takes no Graphics, so it is drawn on
+            // as a full-color copy that keeps its tags.
+            if ((image.PixelFormat & PixelFormat.Indexed) != 0)
+            {
+                System.Drawing.Image indexed = image;
+                image = new Bitmap(indexed);
+                foreach (PropertyItem item in indexed.PropertyItems) image.SetPropertyItem(item);
+                indexed.Dispose();
+            }
             System.Drawing.Graphics graph = System.Drawing.Graphics.FromImage(image);
             System.Drawing.SolidBrush sbrush = new SolidBrush(color);
 
@@ -1500,20 +1552,19 @@ namespace miniPictureManager
                 point.Y = (meteringmode_l.Location.Y - picturepanel.Top - 3) * image.Height / picturepanel.Height;
                 graph.DrawString(meteringmode_l.Text, newfont, sbrush, point);
             }
+            // The pixels were already turned by readmetadata, so the tag is reset to 1 to keep
+            // viewers from turning the saved copy a second time, whether or not the orientation
+            // label is printed.
+            if (Array.IndexOf(image.PropertyIdList, 274) != -1)
+            {
+                System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(274);
+                propItem.Value[0] = Convert.ToByte(1);
+                image.SetPropertyItem(propItem);
+            }
             if (orientation_checkBox.Checked)
             {
                 point.X = (orientation_l.Location.X - picturepanel.Location.X - 3) * image.Width / picturepanel.Width;
                 point.Y = (orientation_l.Location.Y - picturepanel.Top - 3) * image.Height / picturepanel.Height;
-
-                // The pixels were already turned by readmetadata, so the tag is reset to 1 to keep
-                // viewers from turning the saved copy a second time. This only runs when the
-                // orientation label is printed.
-                if (Array.IndexOf(image.PropertyIdList, 274) != -1)
-                {
-                    System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(274);
-                    propItem.Value[0] = Convert.ToByte(1);
-                    image.SetPropertyItem(propItem);
-                }
 
                 graph.DrawString(orientation_l.Text, newfont, sbrush, point);
             }
@@ -1523,6 +1574,10 @@ namespace miniPictureManager
                 point.Y = (flenght_l.Location.Y - picturepanel.Top - 3) * image.Height / picturepanel.Height;
                 graph.DrawString(flenght_l.Text, newfont, sbrush, point);
             }
+
+            graph.Dispose();
+            sbrush.Dispose();
+            newfont.Dispose();
 
             // new file name and savepath
             /* the user is able to add a prefix txt to renamed files */
@@ -1539,8 +1594,11 @@ namespace miniPictureManager
             {
                 // Without a prefix, the copy replaces the extension only. A JPG source saved as
                 // JPG keeps the same base name, but the source file is still open through image at
-                // this point.
-                image.Save(name.Remove(name.LastIndexOf(".") + 1) + comboBox1.Text, imgfmt);
+                // this point, so the copy is made in memory and written once image is released.
+                MemoryStream copy = new MemoryStream();
+                image.Save(copy, imgfmt);
+                image.Dispose();
+                File.WriteAllBytes(name.Remove(name.LastIndexOf(".") + 1) + comboBox1.Text, copy.ToArray());
             }
 
             image.Dispose();
@@ -1640,6 +1698,10 @@ namespace miniPictureManager
         {
             filelist_h.Items.Clear();
             filelist_v.Items.Clear();
+            if (picturepanel.BackgroundImage != null)
+            {
+                picturepanel.BackgroundImage.Dispose();
+            }
             picturepanel.BackgroundImage = null;
             h_info.Text = "Horizontal images:";
             v_info.Text = "Vertical images:";
@@ -2002,9 +2064,9 @@ namespace miniPictureManager
         {
             if (resize32_val1.Text.Length != 0)
             {
-                // Only the last typed character is checked. A non-digit clears the whole box,
+                // Every character is checked. A typed or pasted non-digit clears the whole box,
                 // which fires this handler again with empty text and clears the partner box.
-                if (Char.IsDigit(resize32_val1.Text[resize32_val1.Text.Length - 1]))
+                if (resize32_val1.Text.All(Char.IsDigit))
                 {
                     // The Focused check stops the two boxes from updating each other back and
                     // forth. Integer math divides first, e.g. 1000 / 3 * 2 = 666, not 667.
@@ -2029,7 +2091,7 @@ namespace miniPictureManager
         {
             if (resize32_val2.Text.Length != 0)
             {
-                if (Char.IsDigit(resize32_val2.Text[resize32_val2.Text.Length - 1]))
+                if (resize32_val2.Text.All(Char.IsDigit))
                 {
                     if ((resize32_val2.Text != "0") && (!resize32_val1.Focused))
                     {
@@ -2052,7 +2114,7 @@ namespace miniPictureManager
         {
             if (resize43_val1.Text.Length != 0)
             {
-                if (Char.IsDigit(resize43_val1.Text[resize43_val1.Text.Length - 1]))
+                if (resize43_val1.Text.All(Char.IsDigit))
                 {
                     if ((resize43_val1.Text != "0") && (!resize43_val2.Focused))
                     {
@@ -2077,7 +2139,7 @@ namespace miniPictureManager
         {
             if (resize43_val2.Text.Length != 0)
             {
-                if (Char.IsDigit(resize43_val2.Text[resize43_val2.Text.Length - 1]))
+                if (resize43_val2.Text.All(Char.IsDigit))
                 {
                     if ((resize43_val2.Text != "0") && (!resize43_val1.Focused))
                     {
@@ -2099,7 +2161,7 @@ namespace miniPictureManager
         {
             if (resize169_val1.Text.Length != 0)
             {
-                if (Char.IsDigit(resize169_val1.Text[resize169_val1.Text.Length - 1]))
+                if (resize169_val1.Text.All(Char.IsDigit))
                 {
                     if ((resize169_val1.Text != "0") && (!resize169_val2.Focused))
                     {
@@ -2122,7 +2184,7 @@ namespace miniPictureManager
         {
             if (resize169_val2.Text.Length != 0)
             {
-                if (Char.IsDigit(resize169_val2.Text[resize169_val2.Text.Length - 1]))
+                if (resize169_val2.Text.All(Char.IsDigit))
                 {
                     if ((resize169_val2.Text != "0") && (!resize169_val1.Focused))
                     {

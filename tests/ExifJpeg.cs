@@ -26,6 +26,7 @@ namespace miniPictureManager.Tests
 
             List<Tag> ifd0 = new List<Tag> {
                 Ascii(271, "Canon"), Ascii(272, "EOS 5D"), Short(274, orientation), new Tag(34665, 4, 1, new byte[4]) };
+            if (orientation == 0) ifd0.RemoveAt(2); // a picture without the orientation tag
             List<Tag> exif = new List<Tag> {
                 Rational(33434, exposureN, exposureD), Rational(33437, 28, 10), Short(34855, 400),
                 Ascii(36867, "2024:05:17 14:33:09"), Short(37383, 5), Short(37384, program), Short(37385, flash),
@@ -33,7 +34,7 @@ namespace miniPictureManager.Tests
 
             // TIFF header, IFD0 at 8, the Exif IFD after IFD0 and its data.
             byte[] first = Ifd(ifd0, 8, out int exifAt);
-            BitConverter.GetBytes(exifAt).CopyTo(first, 2 + 3 * 12 + 8);
+            BitConverter.GetBytes(exifAt).CopyTo(first, 2 + (ifd0.Count - 1) * 12 + 8);
             byte[] second = Ifd(exif, exifAt, out _);
             MemoryStream tiff = new MemoryStream();
             tiff.Write(new byte[] { (byte)'I', (byte)'I', 42, 0, 8, 0, 0, 0 }, 0, 8);

@@ -100,7 +100,7 @@ namespace miniPictureManager.Tests
             Sort(p32, p43, p169, portrait, turned, square);
 
             Assert.Equal(new[] { "32 :1:" + p32, "43 :1:" + p43, "169:1:" + p169 }, List("filelist_h").Items.Cast<string>());
-            Assert.Equal(new[] { "32 :1:" + portrait, "32 :6:" + turned }, List("filelist_v").Items.Cast<string>());
+            Assert.Equal(new[] { "32 :1:" + portrait, "32 :6:" + turned, "43 :1:" + square }, List("filelist_v").Items.Cast<string>());
             Assert.Equal(new[] { "(h1):" + p32, "(v1):" + portrait, "(v6):" + turned }, List("filelist_ratio32").Items.Cast<string>());
             Assert.Equal(new[] { "(h1):" + p43 }, List("filelist_ratio43").Items.Cast<string>());
             Assert.Equal(new[] { "(h1):" + p169 }, List("filelist_ratio169").Items.Cast<string>());
@@ -113,7 +113,7 @@ namespace miniPictureManager.Tests
         {
             Sort(Picture("a.jpg", 600, 400),
                 ExifJpeg.Write(dir, "b.jpg", 400, 600, flash: 16, program: 7, exposureN: 10, exposureD: 2500),
-                ExifJpeg.Write(dir, "c.jpg", 600, 400, exposureN: 5, exposureD: 2));
+                ExifJpeg.Write(dir, "c.jpg", 600, 400, exposureN: 5, exposureD: 2), Picture("d.jpg", 600, 400, 0));
             PictureBox panel = Get<PictureBox>("picturepanel");
 
             List("filelist_h").SelectedIndex = 0;
@@ -131,6 +131,9 @@ namespace miniPictureManager.Tests
 
             List("filelist_h").SelectedIndex = 1;
             Assert.Equal("2.5 sec", Text("exposuretime_l"));
+
+            List("filelist_h").SelectedIndex = 2;
+            Assert.Equal("", Text("orientation_l"));
         }
 
         [Fact]
@@ -202,6 +205,21 @@ namespace miniPictureManager.Tests
             h.SelectedIndex = 0;
             Click(updown);
             Assert.Equal(new[] { "32 :1:" + b }, h.Items.Cast<string>());
+
+            // Without the tag, and with portrait pixels, the turn still reaches the pixels.
+            string n = Picture("n.jpg", 600, 400, 0), p = Picture("p.jpg", 400, 600);
+            Sort(n, p);
+            h.SelectedIndex = 1;
+            Click(cw);
+            Assert.Equal("32 :6:" + n, v.Items[2]);
+            Assert.Equal(new Size(400, 600), Get<PictureBox>("picturepanel").BackgroundImage.Size);
+            v.SelectedIndex = 1;
+            Click(ccw);
+            Assert.Equal("32 :8:" + p, h.Items[1]);
+            Assert.Equal(new Size(600, 400), Get<PictureBox>("picturepanel").BackgroundImage.Size);
+            Click(cw);
+            Assert.Equal("32 :1:" + p, v.Items[2]);
+            Assert.Equal(new Size(400, 600), Get<PictureBox>("picturepanel").BackgroundImage.Size);
         }
 
         [Fact]
@@ -260,16 +278,17 @@ namespace miniPictureManager.Tests
         public void Closing_fades_out_then_ends_the_program()
         {
             exifonpicture window = new exifonpicture();
-            bool closedAtOnce = true;
-            Timer close = new Timer { Interval = 600 }, watchdog = new Timer { Interval = 15000 };
-            // Closed once the fade-in is over: under Mono both fades tick at one rate and cancel out.
-            close.Tick += (s, e) => { if (window.Opacity < 0.99) return; close.Stop(); window.Close(); closedAtOnce = window.IsDisposed || !window.Visible; };
+            bool closedAtOnce = true, fadingIn = false;
+            Timer close = new Timer { Interval = 100 }, watchdog = new Timer { Interval = 15000 };
+            // Closed while the window still fades in.
+            close.Tick += (s, e) => { close.Stop(); fadingIn = window.Opacity < 0.99; window.Close(); closedAtOnce = window.IsDisposed || !window.Visible; };
             watchdog.Tick += (s, e) => { watchdog.Stop(); Application.ExitThread(); };
             close.Start();
             watchdog.Start();
 
             Application.Run(window);
 
+            Assert.True(fadingIn);
             Assert.True(watchdog.Enabled, "the program did not end");
             watchdog.Stop();
             Assert.False(closedAtOnce);
@@ -324,6 +343,14 @@ namespace miniPictureManager.Tests
                 Assert.Equal(source.Size, copy.Size);
                 Assert.Contains(Enumerable.Range(0, 60), y => Enumerable.Range(0, 200).Any(x => copy.GetPixel(x, 80 + y).R - source.GetPixel(x, 80 + y).R > 100));
             }
+
+            // A grayscale JPEG loads with indexed pixels.
+            string gray = Path.Combine(dir, "g.jpg");
+            File.WriteAllBytes(gray, Convert.FromBase64String("/9j/4AAQSkZJRgABAQAAAQABAAD/2wBDABALDA4MChAODQ4SERATGCgaGBYWGDEjJR0oOjM9PDkzODdASFxOQERXRTc4UG1RV19iZ2hnPk1xeXBkeFxlZ2P/wAALCAAoADwBAREA/8QAFQABAQAAAAAAAAAAAAAAAAAAAAT/xAAUEAEAAAAAAAAAAAAAAAAAAAAA/9oACAEBAAA/AIgAAAAAAAAAAAAH/9k="));
+            Sort(gray);
+            List("filelist_h").SelectedIndex = 1;
+            Click(Get<Button>("saveone"));
+            Assert.True(File.Exists(Path.Combine(dir, "done - g.JPG")));
         }
 
         [Fact]

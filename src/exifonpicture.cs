@@ -16,7 +16,7 @@ namespace miniPictureManager
         private System.Windows.Forms.Timer leave = new System.Windows.Forms.Timer();
         private System.IO.SearchOption alldir = System.IO.SearchOption.TopDirectoryOnly;
 
-        private int o = 0, h_count, v_count;
+        private int orientation = 0, h_count, v_count;
         private int ratio32_count, ratio43_count, ratio169_count;
         private bool vertical = false, sorting = false;
         private string setorientation = "1";
@@ -509,14 +509,14 @@ namespace miniPictureManager
             // image must happen before that call.
             System.Drawing.Image image = System.Drawing.Image.FromFile(name);
             
-            o = 0;
+            orientation = 0;
             PropertyItem[] propItems = image.PropertyItems;
             foreach (PropertyItem pp in propItems) {
                 // Tag 274 is the EXIF orientation. Values 1 to 4 keep the stored width and height,
                 // and 5 to 8 swap them. The tests below rely on this split at 5. A file without
-                // the tag keeps o = 0 and counts as unrotated.
+                // the tag keeps orientation 0 and counts as unrotated.
                 if (pp.Id == 274) { // orientation
-                    o = BitConverter.ToInt16(image.GetPropertyItem(274).Value, 0);
+                    orientation = BitConverter.ToInt16(image.GetPropertyItem(274).Value, 0);
                 }
             }
 
@@ -527,7 +527,7 @@ namespace miniPictureManager
             // depends on these offsets.
             filelist_rename.Items.Add(name);
 
-            if ((image.Width > image.Height) && (o<5))  // picture is horizontal
+            if ((image.Width > image.Height) && (orientation<5))  // picture is horizontal
             {
                 // Integer division tolerates a few odd pixels. 3000x2000 gives 1000 == 1000 and
                 // matches. 4000x3000 gives 1333 vs 1500 here, so it falls through to the 4:3 test,
@@ -535,31 +535,31 @@ namespace miniPictureManager
                 // the h/v list under the nearest ratio, so it can still be previewed and saved.
                 if ((image.Width / 3) == (image.Height / 2))    // 3:2 (15 x  10cm print)
                 {
-                    filelist_ratio32.Items.Add(String.Format("(h{0}):{1}", o, name));
+                    filelist_ratio32.Items.Add(String.Format("(h{0}):{1}", orientation, name));
                     ratio32_count++;
                     ratio32.Text = String.Format("Ratio 3:2 (15 x 10 cm prints): {0}", ratio32_count);
                     ratio32.Refresh();
-                    filelist_h.Items.Add(String.Format("32 :{0}:{1}", o, name));
+                    filelist_h.Items.Add(String.Format("32 :{0}:{1}", orientation, name));
                 }
                 else if ((image.Width / 4) == (image.Height / 3)) // 4:3 (PC or TV)
                 {
-                    filelist_ratio43.Items.Add(String.Format("(h{0}):{1}", o, name));
+                    filelist_ratio43.Items.Add(String.Format("(h{0}):{1}", orientation, name));
                     ratio43_count++;
                     ratio43.Text = String.Format("Ratio 4:3 (PC or TV screen): {0}", ratio43_count);
                     ratio43.Refresh();
-                    filelist_h.Items.Add(String.Format("43 :{0}:{1}", o, name));
+                    filelist_h.Items.Add(String.Format("43 :{0}:{1}", orientation, name));
                 }
                 else if ((image.Width / 16) == (image.Height / 9)) // 16:9 WideScreen
                 {
-                    filelist_ratio169.Items.Add(String.Format("(h{0}):{1}", o, name));
+                    filelist_ratio169.Items.Add(String.Format("(h{0}):{1}", orientation, name));
                     ratio169_count++;
                     ratio169.Text = String.Format("Ratio 16:9 (WideScreen): {0}", ratio169_count);
                     ratio169.Refresh();
-                    filelist_h.Items.Add(String.Format("169:{0}:{1}", o, name));
+                    filelist_h.Items.Add(String.Format("169:{0}:{1}", orientation, name));
                 }
                 else
                 {
-                    filelist_h.Items.Add(String.Format("{0}:{1}:{2}", nearestratio(image.Width, image.Height), o, name));
+                    filelist_h.Items.Add(String.Format("{0}:{1}:{2}", nearestratio(image.Width, image.Height), orientation, name));
                 }
                 h_count++;
                 h_info.Text = String.Format("Horizontal images: {0}", h_count);
@@ -569,65 +569,65 @@ namespace miniPictureManager
             {
                 // Tags 1-4 mean the stored pixels are already portrait, so the ratio tests use the
                 // transposed fractions, e.g. 2000x3000: 1000 == 1000.
-                if (o<5) // non-rotated
+                if (orientation<5) // non-rotated
                 {
                     if ((image.Width / 2) == (image.Height / 3)) // 3:2 (15 x 10cm print)
                     {
-                        filelist_ratio32.Items.Add(String.Format("(v{0}):{1}", o, name));
+                        filelist_ratio32.Items.Add(String.Format("(v{0}):{1}", orientation, name));
                         ratio32_count++;
                         ratio32.Text = String.Format("Ratio 3:2 (15 x 10 cm prints): {0}", ratio32_count);
                         ratio32.Refresh();
-                        filelist_v.Items.Add(String.Format("32 :{0}:{1}", o, name));
+                        filelist_v.Items.Add(String.Format("32 :{0}:{1}", orientation, name));
                     }
                     else if ((image.Width / 3) == (image.Height / 4)) // 4:3 (PC or TV)
                     {
-                        filelist_ratio43.Items.Add(String.Format("(v{0}):{1}", o, name));
+                        filelist_ratio43.Items.Add(String.Format("(v{0}):{1}", orientation, name));
                         ratio43_count++;
                         ratio43.Text = String.Format("Ratio 4:3 (PC or TV screen): {0}", ratio43_count);
                         ratio43.Refresh();
-                        filelist_v.Items.Add(String.Format("43 :{0}:{1}", o, name));
+                        filelist_v.Items.Add(String.Format("43 :{0}:{1}", orientation, name));
                     }
                     else if ((image.Width / 9) == (image.Height / 16)) // 16:9 WideScreen
                     {
-                        filelist_ratio169.Items.Add(String.Format("(v{0}):{1}", o, name));
+                        filelist_ratio169.Items.Add(String.Format("(v{0}):{1}", orientation, name));
                         ratio169_count++;
                         ratio169.Text = String.Format("Ratio 16:9 (WideScreen): {0}", ratio169_count);
                         ratio169.Refresh();
-                        filelist_v.Items.Add(String.Format("169:{0}:{1}", o, name));
+                        filelist_v.Items.Add(String.Format("169:{0}:{1}", orientation, name));
                     }
                     else
                     {
-                        filelist_v.Items.Add(String.Format("{0}:{1}:{2}", nearestratio(image.Height, image.Width), o, name));
+                        filelist_v.Items.Add(String.Format("{0}:{1}:{2}", nearestratio(image.Height, image.Width), orientation, name));
                     }
                 }
                 else {
                     if ((image.Width / 3) == (image.Height / 2)) // 3:2 (15 x 10cm print)
                     {
-                        filelist_ratio32.Items.Add(String.Format("(v{0}):{1}", o, name));
+                        filelist_ratio32.Items.Add(String.Format("(v{0}):{1}", orientation, name));
                         ratio32_count++;
                         ratio32.Text = String.Format("Ratio 3:2 (15 x 10 cm prints): {0}", ratio32_count);
                         ratio32.Refresh();
-                        filelist_v.Items.Add(String.Format("32 :{0}:{1}", o, name));
+                        filelist_v.Items.Add(String.Format("32 :{0}:{1}", orientation, name));
                     }
                     else if ((image.Width / 4) == (image.Height / 3)) // 4:3 (PC or TV)
                     {
-                        filelist_ratio43.Items.Add(String.Format("(v{0}):{1}", o, name));
+                        filelist_ratio43.Items.Add(String.Format("(v{0}):{1}", orientation, name));
                         ratio43_count++;
                         ratio43.Text = String.Format("Ratio 4:3 (PC or TV screen): {0}", ratio43_count);
                         ratio43.Refresh();
-                        filelist_v.Items.Add(String.Format("43 :{0}:{1}", o, name));
+                        filelist_v.Items.Add(String.Format("43 :{0}:{1}", orientation, name));
                     }
                     else if ((image.Width / 16) == (image.Height / 9)) // 16:9 WideScreen
                     {
-                        filelist_ratio169.Items.Add(String.Format("(v{0}):{1}", o, name));
+                        filelist_ratio169.Items.Add(String.Format("(v{0}):{1}", orientation, name));
                         ratio169_count++;
                         ratio169.Text = String.Format("Ratio 16:9 (WideScreen): {0}", ratio169_count);
                         ratio169.Refresh();
-                        filelist_v.Items.Add(String.Format("169:{0}:{1}", o, name));
+                        filelist_v.Items.Add(String.Format("169:{0}:{1}", orientation, name));
                     }
                     else
                     {
-                        filelist_v.Items.Add(String.Format("{0}:{1}:{2}", nearestratio(image.Width, image.Height), o, name));
+                        filelist_v.Items.Add(String.Format("{0}:{1}:{2}", nearestratio(image.Width, image.Height), orientation, name));
                     }
                 }
                 

@@ -340,7 +340,6 @@ namespace miniPictureManager
                     // control using that pattern would be copied too.
                     if (c.Name.Contains("_l") && c.Visible) // every label
                     {
-                        tmp_l = new Control();
                         tmp_l = new Label();
                         tmp_l.Size = c.Size;
                         tmp_l.Location = new Point(
@@ -1031,12 +1030,10 @@ namespace miniPictureManager
         {
             System.Text.ASCIIEncoding ASCIIEncoding = new System.Text.ASCIIEncoding();
             string ids = "";
-            int prop = 0;
             foreach (int propId in image.PropertyIdList)
             {
                 // Builds "[271][272]..." so the checks below can test a tag with string Contains.
-                ids += "[" + image.PropertyIdList[prop].ToString() + "]";
-                prop++;
+                ids += "[" + propId + "]";
             }
 
             // A tag that this picture lacks leaves its label empty, not with the last picture's value.
@@ -1048,19 +1045,19 @@ namespace miniPictureManager
                 }
             }
 
-            if (ids.Contains(271.ToString())) // manufacturer
+            if (ids.Contains("271")) // manufacturer
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(271);
                 cameramake_l.Text = ASCIIEncoding.GetString(propItem.Value).Trim();
             }
 
-            if (ids.Contains(272.ToString())) // model
+            if (ids.Contains("272")) // model
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(272);
                 cameramodel_l.Text = ASCIIEncoding.GetString(propItem.Value).Trim();
             }
 
-            if (ids.Contains(36867.ToString())) // date+time
+            if (ids.Contains("36867")) // date+time
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(36867);
                 // DateTimeOriginal is stored as "YYYY:MM:DD HH:MM:SS": chars 0-9 are the date and
@@ -1069,7 +1066,7 @@ namespace miniPictureManager
                 time_l.Text = ASCIIEncoding.GetString(propItem.Value, 11, 8).Trim();
             }
 
-            if (ids.Contains(37385.ToString())) // flash
+            if (ids.Contains("37385")) // flash
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(37385);
                 short rep = BitConverter.ToInt16(propItem.Value, 0);
@@ -1085,26 +1082,25 @@ namespace miniPictureManager
                 }
             }
 
-            if (ids.Contains(34855.ToString())) // ISO
+            if (ids.Contains("34855")) // ISO
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(34855);
                 iso_l.Text = String.Format("ISO {0}", BitConverter.ToInt16(propItem.Value, 0).ToString().Trim());
             }
 
-            if ((ids.Contains(40962.ToString())) && (ids.Contains(40963.ToString()))) // resolution
+            if ((ids.Contains("40962")) && (ids.Contains("40963"))) // resolution
             {
                 System.Drawing.Imaging.PropertyItem propItemx = image.GetPropertyItem(40962);
                 System.Drawing.Imaging.PropertyItem propItemy = image.GetPropertyItem(40963);
                 resolution_l.Text = String.Format("{0} x {1}", Convert.ToString(BitConverter.ToInt16(propItemx.Value, 0)).Trim(), Convert.ToString(BitConverter.ToInt16(propItemy.Value, 0)).Trim());
             }
 
-            if (ids.Contains(37384.ToString())) // exposureProgram
+            if (ids.Contains("37384")) // exposureProgram
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(37384);
                 string rep = Convert.ToString(BitConverter.ToInt16(propItem.Value, 0)).Trim();
-                string temp1 = "01234";
                 // Codes outside the listed digits fall back to "0" and show "not defined".
-                if (!temp1.Contains(rep))
+                if (!"01234".Contains(rep))
                 {
                     rep = "0";
                 }
@@ -1128,13 +1124,12 @@ namespace miniPictureManager
                 }
             }
 
-            if (ids.Contains(37383.ToString())) // MeteringMode
+            if (ids.Contains("37383")) // MeteringMode
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(37383);
-                string temp1 = "0123456";
                 string rep = Convert.ToString(BitConverter.ToInt16(propItem.Value, 0)).Trim();
                 // Codes outside 0-6 fall back to "0" and show "unknown".
-                if (!temp1.Contains(rep))
+                if (!"0123456".Contains(rep))
                 {
                     rep = "0";
                 }
@@ -1164,7 +1159,7 @@ namespace miniPictureManager
                 }
             }
 
-            if (ids.Contains(274.ToString()) || (setorientation != "0")) // orientation
+            if (ids.Contains("274") || (setorientation != "0")) // orientation
             {
                 // The digit chosen in the list wins over the tag in the file, and stands in for a
                 // missing tag, so rotations made with the rotate buttons show up here and in the
@@ -1213,7 +1208,7 @@ namespace miniPictureManager
 
             int n = 0, d = 0, a = 0, r = 0;
 
-            if (ids.Contains(33434.ToString())) // exposure time
+            if (ids.Contains("33434")) // exposure time
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(33434);
                 n = BitConverter.ToInt32(propItem.Value, 0);
@@ -1231,18 +1226,18 @@ namespace miniPictureManager
                 {
                     if (n < d)
                     {
-                        double a2 = (double)d / (double)n;
+                        double a2 = (double)d / n;
                         exposuretime_l.Text = String.Format("1 / {0} sec", a2);
                     }
                     else
                     {
-                        double a2 = (double)n / (double)d;
+                        double a2 = (double)n / d;
                         exposuretime_l.Text = String.Format("{0} sec", a2);
                     }
                 }
             }
 
-            if (ids.Contains(33437.ToString())) // aperture
+            if (ids.Contains("33437")) // aperture
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(33437);
                 n = BitConverter.ToInt32(propItem.Value, 0);
@@ -1255,7 +1250,7 @@ namespace miniPictureManager
                 aperture_l.Text = String.Format("F {0}.{1}", a, r * 10 / d);
             }
 
-            if (ids.Contains(37386.ToString())) // focal lenght
+            if (ids.Contains("37386")) // focal lenght
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(37386);
                 n = BitConverter.ToInt32(propItem.Value, 0);
@@ -1263,7 +1258,7 @@ namespace miniPictureManager
 
                 // Double division, e.g. 50/1 gives "50 mm". A zero denominator yields Infinity or
                 // NaN instead of throwing.
-                double a2 = (double)n / (double)d;
+                double a2 = (double)n / d;
                 flenght_l.Text = String.Format("{0} mm", a2);
             }
 
@@ -1558,7 +1553,7 @@ namespace miniPictureManager
             if (Array.IndexOf(image.PropertyIdList, 274) != -1)
             {
                 System.Drawing.Imaging.PropertyItem propItem = image.GetPropertyItem(274);
-                propItem.Value[0] = Convert.ToByte(1);
+                propItem.Value[0] = 1;
                 image.SetPropertyItem(propItem);
             }
             if (orientation_checkBox.Checked)

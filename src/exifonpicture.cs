@@ -326,7 +326,7 @@ namespace miniPictureManager
 
 
         // change the license labels into transparent panel labels
-        // while editing
+        // while previewing
         private void makelabelstransparent(bool labels) {
 
             // Labels on the form paint the form behind them, not the picture, so copies are placed
@@ -353,7 +353,7 @@ namespace miniPictureManager
                     }
                 }
             }
-            else {  // clears while saving
+            else {  // clears while editing
                 // The label copies are disposed. This removes the glass bars as well; the block
                 // below adds them again when rescaling is on.
                 for (int i = picturepanel.Controls.Count - 1; i >= 0; i--)
@@ -1750,13 +1750,13 @@ namespace miniPictureManager
         // labels over editing region
         private void edit_rb_CheckedChanged(object sender, EventArgs e)
         {
-            // Called with false, which builds the overlay copies of the labels.
+            // Called with false, which clears the overlays and shows the form labels again.
             if (edit_rb.Checked) makelabelstransparent(preview_rb.Checked);              
         }
         // clean up the editing pannel while previewing a picture
         private void preview_rb_CheckedChanged(object sender, EventArgs e)
         {
-            // Called with true, which clears the overlays and restores the form labels.
+            // Called with true, which builds the overlay copies of the labels.
             if (preview_rb.Checked) makelabelstransparent(preview_rb.Checked);              
         }
 
